@@ -1,0 +1,6 @@
+namespace TCG.Model
+{
+    public class BattlePlayer
+    {
+    }
+}

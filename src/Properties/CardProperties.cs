@@ -1,0 +1,12 @@
+namespace TCG.Properties
+{
+    public class CardProperties
+    {
+        public enum Trait
+        {
+            Rampage,
+            Stun,
+            Poison
+        }
+    }
+}
